@@ -1,0 +1,49 @@
+using System;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Ink;
+using System.Windows.Media.Animation;
+using Microsoft.Phone.Controls;
+using System.Text;
+
+namespace NTGreekLexicon.Text
+{
+    public partial class Theta : PhoneApplicationPage
+    {
+        public Theta()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The prefix here is two letters, "th", so epsilon gives "the" and omega gives "thoo". The
+        /// key becomes the entire query string of the entry page.
+        /// </summary>
+        private void navigateToKey(string key)
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("/NTGreekLexicon;component/WebBrowser.xaml?");
+            sb.Append(key);
+            string uri = sb.ToString();
+
+            base.NavigationService.Navigate(new Uri(uri, UriKind.Relative));
+        }
+
+        private void epsilonButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("the");
+        }
+
+        private void iotaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("thi");
+        }
+
+        private void omegaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("thoo");
+        }
+
+    }
+}
