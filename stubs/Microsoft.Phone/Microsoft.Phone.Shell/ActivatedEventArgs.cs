@@ -1,0 +1,9 @@
+// Stand-in for the phone's ActivatedEventArgs.
+using System;
+
+namespace Microsoft.Phone.Shell
+{
+    public class ActivatedEventArgs : EventArgs
+    {
+    }
+}

@@ -1,0 +1,9 @@
+// Stand-in for the phone's LaunchingEventArgs.
+using System;
+
+namespace Microsoft.Phone.Shell
+{
+    public class LaunchingEventArgs : EventArgs
+    {
+    }
+}
