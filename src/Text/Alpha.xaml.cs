@@ -9,9 +9,13 @@ using System.Text;
 
 namespace NTGreekLexicon.Text
 {
-    public partial class Alpha : PhoneApplicationPage
+    /// <summary>
+    /// The class is the lowercase alpha while the file is Alpha.xaml; x:Class must keep naming
+    /// alpha.
+    /// </summary>
+    public partial class alpha : PhoneApplicationPage
     {
-        public Alpha()
+        public alpha()
         {
             InitializeComponent();
         }
@@ -66,5 +70,115 @@ namespace NTGreekLexicon.Text
             navigateToKey("au");
         }
 
+        /// <summary>
+        /// The alpha button's Click attribute names this handler rather than alphaButton_Click.
+        /// Handler names must match the Click attributes in Alpha.xaml, or the page will not build.
+        /// </summary>
+        private void aAlphaButton_Click(object sender, RoutedEventArgs e)
+        {
+            // Unlike the other letter pages, each URL here is written out in full. The key is
+            // everything after "?", here "aa".
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?aa", UriKind.Relative));
+        }
+
+        private void abetaButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?ab", UriKind.Relative));
+        }
+
+        private void agammaButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?ag", UriKind.Relative));
+        }
+
+        private void adeltaButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?ad", UriKind.Relative));
+        }
+
+        private void aepsilonButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?ae", UriKind.Relative));
+        }
+
+        private void azetaButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?az", UriKind.Relative));
+        }
+
+        /// <summary>
+        /// Letters that need two Latin characters are spelled out: eta "ee", theta "th", sigma
+        /// "ss", phi "ph", chi "ch", psi "ps". Xi is the single "x", and "aee" stays distinct from
+        /// epsilon's "ae".
+        /// </summary>
+        private void etaButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?aee", UriKind.Relative));
+        }
+
+        private void thetaButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?ath", UriKind.Relative));
+        }
+
+        private void kappaButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?ak", UriKind.Relative));
+        }
+
+        private void lambdaButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?al", UriKind.Relative));
+        }
+
+        private void muButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?am", UriKind.Relative));
+        }
+
+        private void nuButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?an", UriKind.Relative));
+        }
+
+        private void xiButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?ax", UriKind.Relative));
+        }
+
+        private void piButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?ap", UriKind.Relative));
+        }
+
+        private void rhoButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?ar", UriKind.Relative));
+        }
+
+        private void sigmaButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?ass", UriKind.Relative));
+        }
+
+        private void tauButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?at", UriKind.Relative));
+        }
+
+        private void phiButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?aph", UriKind.Relative));
+        }
+
+        private void chiButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?ach", UriKind.Relative));
+        }
+
+        private void psiButton_Click(object sender, RoutedEventArgs e)
+        {
+            NavigationService.Navigate(new Uri("/NTGreekLexicon;component/WebBrowser.xaml?aps", UriKind.Relative));
+        }
     }
 }

@@ -64,5 +64,36 @@ namespace NTGreekLexicon.Text
             navigateToKey("boo");
         }
 
+        private void deltaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("bd");
+        }
+
+        private void etaButton_Click(object sender, RoutedEventArgs e)
+        {
+            // Eta doubles the e, so "bee" stays distinct from epsilon's "be". Omega's "boo"
+            // likewise differs from omicron's "bo".
+            navigateToKey("bee");
+        }
+
+        private void lambdaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("bl");
+        }
+
+        private void omicronButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("bo");
+        }
+
+        private void rhoButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("br");
+        }
+
+        private void upsilonButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("bu");
+        }
     }
 }

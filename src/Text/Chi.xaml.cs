@@ -57,5 +57,35 @@ namespace NTGreekLexicon.Text
         {
             navigateToKey("chu");
         }
+
+        private void etaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("chee");
+        }
+
+        private void thetaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("chth");
+        }
+
+        private void lambdaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("chl");
+        }
+
+        private void xiButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("chx");
+        }
+
+        private void omicronButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("cho");
+        }
+
+        private void rhoButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("chr");
+        }
     }
 }

@@ -58,5 +58,26 @@ namespace NTGreekLexicon.Text
             navigateToKey("dph");
         }
 
+        private void etaButton_Click(object sender, RoutedEventArgs e)
+        {
+            // A doubled vowel marks the long vowels: "dee" is eta, kept apart from epsilon's "de",
+            // and omega likewise takes "oo".
+            navigateToKey("dee");
+        }
+
+        private void omicronButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("dom");
+        }
+
+        private void rhoButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("dr");
+        }
+
+        private void upsilonButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("du");
+        }
     }
 }

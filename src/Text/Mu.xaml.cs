@@ -51,5 +51,25 @@ namespace NTGreekLexicon.Text
             navigateToKey("moo");
         }
 
+        private void etaButton_Click(object sender, RoutedEventArgs e)
+        {
+            // Eta uses a doubled vowel, "mee", to stay distinct from epsilon's "me".
+            this.navigateToKey("mee");
+        }
+
+        private void nuButton_Click(object sender, RoutedEventArgs e)
+        {
+            this.navigateToKey("mn");
+        }
+
+        private void omicronButton_Click(object sender, RoutedEventArgs e)
+        {
+            this.navigateToKey("mo");
+        }
+
+        private void upsilonButton_Click(object sender, RoutedEventArgs e)
+        {
+            this.navigateToKey("mu");
+        }
     }
 }

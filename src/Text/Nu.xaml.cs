@@ -17,6 +17,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
+using System.Linq;
 
 
 namespace NTGreekLexicon.Text {
@@ -168,6 +169,11 @@ namespace NTGreekLexicon.Text {
             this.chiButton = ((System.Windows.Controls.Button)(this.FindName("chiButton")));
             this.psiButton = ((System.Windows.Controls.Button)(this.FindName("psiButton")));
             this.omegaButton = ((System.Windows.Controls.Button)(this.FindName("omegaButton")));
+        }
+
+        private void iotaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("ni");
         }
     }
 }

@@ -57,5 +57,10 @@ namespace NTGreekLexicon.Text
         {
             navigateToKey("psu");
         }
+
+        private void etaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("psee");
+        }
     }
 }

@@ -35,5 +35,41 @@ namespace NTGreekLexicon.Text
             navigateToKey("te");
         }
 
+        private void alphaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("ta");
+        }
+
+        private void etaButton_Click(object sender, RoutedEventArgs e)
+        {
+            // "tee" and "too" are eta and omega. The doubled vowel keeps them apart from epsilon's
+            // "te" and omicron's "to".
+            navigateToKey("tee");
+        }
+
+        private void iotaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("ti");
+        }
+
+        private void omicronButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("to");
+        }
+
+        private void upsilonButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("tu");
+        }
+
+        private void omegaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("too");
+        }
+
+        private void rhoButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("tr");
+        }
     }
 }

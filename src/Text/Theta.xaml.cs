@@ -17,6 +17,7 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
+using System.Linq;
 
 
 namespace NTGreekLexicon.Text {

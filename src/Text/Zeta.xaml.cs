@@ -53,5 +53,26 @@ namespace NTGreekLexicon.Text
             navigateToKey("zoo");
         }
 
+        private void etaButton_Click(object sender, RoutedEventArgs e)
+        {
+            // Eta is written "ee" and omega "oo", so their keys never clash with epsilon's "e" or
+            // omicron's "o".
+            navigateToKey("zee");
+        }
+
+        private void omicronButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("zo");
+        }
+
+        private void upsilonButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("zu");
+        }
+
+        private void omegaButton_Click(object sender, RoutedEventArgs e)
+        {
+            navigateToKey("zoo");
+        }
     }
 }
