@@ -105,7 +105,7 @@ namespace NTGreekLexicon.Text
 
         private void phiButton_Click(object sender, RoutedEventArgs e)
         {
-            navigateToKey("sp");
+            navigateToKey("sph");
         }
 
 
