@@ -32,20 +32,21 @@ namespace PhoneHost
         /// </summary>
         public static bool Act(App app, string action)
         {
+            if (action == "back")
+            {
+                if (!app.RootFrame.CanGoBack)
+                {
+                    PhoneApplicationService.Current.RaiseClosing();
+                    return false;
+                }
+                app.RootFrame.GoBack();
+                UiThread.Run();
+                return true;
+            }
             PhoneApplicationPage page = app.RootFrame.Content;
             Button button = Visible(page.Content).OfType<Button>().FirstOrDefault(b => b.Name == action);
             ApplicationBarMenuItem item = BarItems(page).FirstOrDefault(i => i.Text == action);
-            if (action == "back" && !app.RootFrame.CanGoBack)
-            {
-                PhoneApplicationService.Current.RaiseClosing();
-                return false;
-            }
-            if (action == "back")
-            {
-                app.RootFrame.GoBack();
-                UiThread.Run();
-            }
-            else if (button != null)
+            if (button != null)
             {
                 button.Tap();
             }
