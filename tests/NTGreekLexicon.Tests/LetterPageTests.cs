@@ -88,7 +88,7 @@ namespace NTGreekLexicon.Tests
                     Tap(app, "", "back");
                     Assert.IsType<MainPage>(app.RootFrame.Content);
                 }
-                Assert.Equal(263, entries);
+                Assert.Equal(266, entries);
             }
             finally
             {
