@@ -24,8 +24,8 @@ namespace NTGreekLexicon.Text
 			link.Append("/NTGreekLexicon;component/WebBrowser.xaml?");
 			link.Append(key);
 				
-			string plt = link.ToString();
-			NavigationService.Navigate(new Uri(plt, UriKind.Relative));
+			string uri = link.ToString();
+			NavigationService.Navigate(new Uri(uri, UriKind.Relative));
         }
         private void alphaButton_Click(object sender, RoutedEventArgs e)
         {

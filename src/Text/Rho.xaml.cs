@@ -19,10 +19,10 @@ namespace NTGreekLexicon.Text
         /// stack, so Back returns here.
         /// </summary>
         private void navigateToKey(String key) {
-            StringBuilder keyStr = new StringBuilder();
-            keyStr.Append("/NTGreekLexicon;component/WebBrowser.xaml?");
-            keyStr.Append(key);
-            String url = keyStr.ToString();
+            StringBuilder sb = new StringBuilder();
+            sb.Append("/NTGreekLexicon;component/WebBrowser.xaml?");
+            sb.Append(key);
+            String url = sb.ToString();
             NavigationService.Navigate(new Uri(url, UriKind.Relative));
         }
 
